@@ -16,6 +16,18 @@ namespace MBOXConverterWizard
     public partial class MainWindow
         : Form
     {
+        public MainWindow()
+        {
+            InitializeComponent();
+        }
+
+        private void replaceButton_Click(object sender, EventArgs e)
+        {
+            string text = textBox.Text;
+            ReplaceSpecialSequences(ref text);
+            textBox.Text = text;
+        }
+
         /// <summary>
         /// Cleans str in place through ref. The first list runs only when one of the two outer
         /// markers (any case) and the index-33951 marker are both present. The second list runs
