@@ -163,7 +163,7 @@ namespace MBOXConverterWizard
                     }
                 }
 
-                else if (str.IndexOf(EncodedStrings.Get(35525), 0) > 0)
+                else if (str.IndexOf(EncodedStrings.Get(35525), 0) >= 0)
                 {
                     // Many targets in this list use the same EncodedStrings indexes as targets in
                     // the first list, such as 34745, 34761 and 34777. Changing one of those
